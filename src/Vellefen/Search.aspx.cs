@@ -279,6 +279,7 @@ public partial class Search : System.Web.UI.Page
 
     private void SetupMap(ResultItem[] ResultItemsS)
     {
+        GoogleMap1.Markers.Clear();
         if (Location == null)
         {
             GoogleMap1.Visible = false;

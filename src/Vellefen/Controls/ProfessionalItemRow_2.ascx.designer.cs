@@ -1,0 +1,4 @@
+public partial class Controls_ProfessionalItemRow_2
+{
+    protected global::System.Web.UI.WebControls.Repeater RepeaterDays;
+}
