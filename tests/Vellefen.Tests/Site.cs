@@ -115,7 +115,6 @@ public class Browser
     public string[] Letters => Matches(@"<span class=""marker"">(\w)</span>");
     public string[] Markers => Matches(@"mapfiles/marker(\w)\.png");
     public string[] Days => Matches(@"(\w+day<br/>\d\d/\d\d)");
-    public string[] Times => Matches(@"td_hours""[^>]*>([^<]+)<");
 
     /// <summary>The available times of each row, by the name in that row.</summary>
     public string TimesOf(string name)
