@@ -305,7 +305,7 @@ public partial class Search : System.Web.UI.Page
             // prepare marker
             var marker = new Marker();
             marker.Position = new LatLng(item.latitude, item.longitude);
-            marker.Info = item.firstname + " " + item.lastname + " (" + item.name + ")" + "<br/>" + item.address1 + "<br/>" + item.address2;
+            marker.Info = HttpUtility.HtmlEncode(item.firstname + " " + item.lastname + " (" + item.name + ")") + "<br/>" + HttpUtility.HtmlEncode(item.address1) + "<br/>" + HttpUtility.HtmlEncode(item.address2);
 
             var MarkerUrl = "http://maps.google.com/mapfiles/marker" + Char.ConvertFromUtf32(Char.ConvertToUtf32("A", 0) + markerIndex) + ".png";
             var ShadowUrl = "~/img/shadow50.png";

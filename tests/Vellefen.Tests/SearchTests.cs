@@ -53,6 +53,24 @@ public class SearchTests(Site site)
     }
 
     [Fact]
+    public void MarkupInAnOfficeNameShowsAsTextInTheRowAndOnTheMap()
+    {
+        Sql("UPDATE Offices SET name = 'Pearl <i>Animal</i> Clinic' WHERE id = 1");
+        try
+        {
+            browser.Search(Vet, "Portland, OR");
+        }
+        finally
+        {
+            Sql("UPDATE Offices SET name = 'Pearl Animal Clinic' WHERE id = 1");
+        }
+
+        Assert.DoesNotContain("<i>", browser.Html);
+        Assert.Contains("Anna Berg (Pearl &lt;i&gt;Animal&lt;/i&gt; Clinic)<br/>", browser.Html);
+        Assert.Contains("Pearl &lt;i&gt;Animal&lt;/i&gt; Clinic<br/>", browser.Html);
+    }
+
+    [Fact]
     public void UnknownAddressShowsNoRowsTheEmptyTextAndNoMap()
     {
         browser.Search(Vet, "Nowhere, ZZ");

@@ -3,10 +3,10 @@
 	<tr>
 		<td class="td1" style="width:260px;">
 			<span class="marker"><%# MarkerLetter %></span>
-			<b><%# Item.firstname %> <%# Item.lastname %></b><br/>
-			<%# Item.name %><br/>
-			<%# Item.address1 %><br/>
-			<%# Item.address2 %>
+			<b><%# HttpUtility.HtmlEncode(Item.firstname) %> <%# HttpUtility.HtmlEncode(Item.lastname) %></b><br/>
+			<%# HttpUtility.HtmlEncode(Item.name) %><br/>
+			<%# HttpUtility.HtmlEncode(Item.address1) %><br/>
+			<%# HttpUtility.HtmlEncode(Item.address2) %>
 		</td>
 		<asp:Repeater ID="RepeaterDays" runat="server">
 			<ItemTemplate>
