@@ -360,7 +360,7 @@ public partial class Search : System.Web.UI.Page
     }
     protected void selectedDate_TextChanged(object sender, EventArgs e)
     {
-        CalendarStart = DateTime.Parse(selectedDate.Text);
+        CalendarStart = DateTime.TryParse(selectedDate.Text, out var date) ? date : CalendarStart;
         FillData();
     }
     protected void LinkPrevDays_Click(object sender, System.Web.UI.ImageClickEventArgs e)
@@ -375,15 +375,15 @@ public partial class Search : System.Web.UI.Page
     }
     protected void startTimeTxtBox_TextChanged(object sender, EventArgs e)
     {
-        StartTime = DateTime.Parse(startTimeTxtBox.Text);
-        EndTime = DateTime.Parse(finishTimeTxtBox.Text);
+        StartTime = DateTime.TryParse(startTimeTxtBox.Text, out var start) ? start : StartTime;
+        EndTime = DateTime.TryParse(finishTimeTxtBox.Text, out var finish) ? finish : EndTime;
         FillData();
 
     }
     protected void finishTimeTxtBox_TextChanged(object sender, EventArgs e)
     {
-        StartTime = DateTime.Parse(startTimeTxtBox.Text);
-        EndTime = DateTime.Parse(finishTimeTxtBox.Text);
+        StartTime = DateTime.TryParse(startTimeTxtBox.Text, out var start) ? start : StartTime;
+        EndTime = DateTime.TryParse(finishTimeTxtBox.Text, out var finish) ? finish : EndTime;
         FillData();
     }
     protected void CheckBoxDay_CheckedChanged(object sender, EventArgs e)

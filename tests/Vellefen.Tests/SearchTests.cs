@@ -127,6 +127,10 @@ public class SearchTests(Site site)
         Assert.Equal("9:00am-11:00am", browser.TimesOf("Kim Lee"));
         Assert.Equal("", browser.TimesOf("Anna Berg"));
         Assert.Equal("", browser.TimesOf("Gus Hale"));
+
+        // times that do not parse leave the range as it was
+        browser.PostBack(P + "startTimeTxtBox", new() { [P + "startTimeTxtBox"] = "6:", [P + "finishTimeTxtBox"] = "11:" });
+        Assert.Equal("6:00am-7:00am", browser.TimesOf("Eva Fox"));
     }
 
     [Fact]
@@ -137,6 +141,10 @@ public class SearchTests(Site site)
 
         Assert.Equal(Day(3), browser.Days[0]);
         Assert.Equal(Day(9), browser.Days[6]);
+
+        // a date that does not parse leaves the days as they were
+        browser.PostBack(P + "selectedDate", new() { [P + "selectedDate"] = "12/32/2026" });
+        Assert.Equal(Day(3), browser.Days[0]);
     }
 
     [Fact]
