@@ -137,8 +137,8 @@ public partial class Search : System.Web.UI.Page
         LinkLogout.Visible = false;
         if (!IsPostBack)
         {
-            string[] NumOfDates = { "MO", "TU", "WE", "TH", "FR", "SA", "SU" };
-            RepeaterWeekDays.DataSource = NumOfDates;
+            string[] WeekDays = { "MO", "TU", "WE", "TH", "FR", "SA", "SU" };
+            RepeaterWeekDays.DataSource = WeekDays;
             RepeaterWeekDays.DataBind();
 
             SetupCalendar();
@@ -216,15 +216,15 @@ public partial class Search : System.Web.UI.Page
 
 
 
-        var resonID = Int32.Parse(DropDownReason.SelectedValue);
+        var reasonID = Int32.Parse(DropDownReason.SelectedValue);
         var ResultItemsAvailableTime =
-            ResultItems.Where(ri => ri.reasons.Where(r => r.id == resonID).Count() > 0)
+            ResultItems.Where(ri => ri.reasons.Where(r => r.id == reasonID).Count() > 0)
              .Where(ri => ri.calendar != null && ri.calendar.Where(pd => pd.AvailableTimes.Where(a =>
                                                    a.start >= start && a.finish <= finish).Count() > 0).Count() > 0).ToArray();
 
 
         // drop down the providers which cannot schedule in the searched days.
-        ResultItemsAvailableTime = new PetService().GetProfessionalCalendarAvailableForReason(ResultItemsAvailableTime, resonID);
+        ResultItemsAvailableTime = new PetService().GetProfessionalCalendarAvailableForReason(ResultItemsAvailableTime, reasonID);
 
         foreach (var ri in ResultItems)
         {
@@ -236,7 +236,7 @@ public partial class Search : System.Web.UI.Page
 
         // match ResultItems with available time record.
         var ri_avail =
-            ResultItems.Where(ri => ri.reasons.Where(r => r.id == resonID).Count() > 0)
+            ResultItems.Where(ri => ri.reasons.Where(r => r.id == reasonID).Count() > 0)
             .Select(r =>
             {
                 return new
