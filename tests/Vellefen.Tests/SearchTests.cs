@@ -8,7 +8,7 @@ using static Vellefen.Tests.Browser;
 namespace Vellefen.Tests;
 
 /// <summary>
-/// The site's jobs, through the running site. The sample data of App_Data/Pet.sql, near "Portland, OR":
+/// What users do on the site, through the running site. The sample data of App_Data/Pet.sql, near "Portland, OR":
 /// veterinarians Anna and Carl (one office), Eva, Gus and Kim (Eugene), nearest first; Carl's only time
 /// is 20 minutes long, Eva's are on Saturday and before 8:00am.
 /// </summary>
